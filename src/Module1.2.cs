@@ -316,7 +316,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static TGMTobjDetect* ezv(TGMTobjDetect* self) {
-        frm((cv.CascadeClassifier*)self);
+        CreateClassifier((cv.CascadeClassifier*)self);
         return self;
     }
 
@@ -325,7 +325,7 @@ internal unsafe partial class Module1 {
     /// either way, the original pointer is returned.
     /// </summary>
     internal static void* ezx(cv.CascadeClassifier* self, uint flags) {
-        frn(self);
+        DestroyClassifier(self);
         if ((flags & 1u) != 0u) {
             delete((void*)self, 16uL);
         }
@@ -342,8 +342,8 @@ internal unsafe partial class Module1 {
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool fad(TGMTobjDetect* self) {
-        // True when fro reports false for the shared classifier.
-        return !fro((cv.CascadeClassifier*)self);
+        // True when IsClassifierEmpty reports false for the shared classifier.
+        return !IsClassifierEmpty((cv.CascadeClassifier*)self);
     }
 
     internal static void fae(std.gb* self) {
@@ -877,31 +877,31 @@ internal unsafe partial class Module1 {
     }
 
     internal static void fku() {
-        dbd = 0;
+        domainCounter = 0;
     }
 
     internal static void fkv() {
-        dau = 0;
+        processCounter = 0;
     }
 
     internal static void fkw() {
-        dbf = false;
+        domainFlag = false;
     }
 
     internal static void fkx() {
-        dbg = f.Progress.NotStarted;
+        domainProgress = f.Progress.NotStarted;
     }
 
     internal static void fky() {
-        daw = f.Progress.NotStarted;
+        moduleProgress = f.Progress.NotStarted;
     }
 
     internal static void fkz() {
-        dbi = f.Progress.NotStarted;
+        processProgress = f.Progress.NotStarted;
     }
 
     internal static void fla() {
-        day = f.Progress.NotStarted;
+        appDomainProgress = f.Progress.NotStarted;
     }
 
     [System.Security.SecuritySafeCritical]
@@ -946,9 +946,9 @@ internal unsafe partial class Module1 {
     [System.Security.SecurityCritical]
     internal static void fll(object sender, System.EventArgs e) 
     {
-        // Runs at most once: dbd must be set and the exchange on dau only lets the first caller
+        // Runs at most once: domainCounter must be set and the exchange on processCounter only lets the first caller
         // through, even if several unload events fire.
-        if (dbd != 0 && System.Threading.Interlocked.Exchange(ref dau, 1) == 0) 
+        if (domainCounter != 0 && System.Threading.Interlocked.Exchange(ref processCounter, 1) == 0) 
         {
             // The counter is decremented before the exit callbacks run, and flk runs only for the
             // call that takes it to zero, so teardown happens once after the last user leaves.

@@ -1,0 +1,6 @@
+namespace OpenCVTest
+{
+    public class MainForm : System.Windows.Forms.Form
+    {
+    }
+}
