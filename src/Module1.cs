@@ -77,10 +77,12 @@ internal partial class Module1
 	/// In OpenCV each owner reference increment needs exactly one decrement. The decrement that
 	/// reaches zero deletes the owner, so the owner must not be touched after the last decrement.
 	/// </summary>
+	[DllImport("opencv_world320", CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void IncrementOwnerRef(cv.detail.PtrOwner* owner);
 
+	[DllImport("opencv_world320", CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void DecrementOwnerRef(cv.detail.PtrOwner* owner);
@@ -90,6 +92,7 @@ internal partial class Module1
 	/// last reference. The header stays usable as an empty matrix, and releasing it again does
 	/// nothing more.
 	/// </summary>
+	[DllImport("opencv_world320", CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void ReleaseMat(cv.Mat* mat);
@@ -281,10 +284,12 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void __ExceptionPtrDestroy(void* exceptionPtr);
 
+	[DllImport("libstdc++.so.6", CallingConvention = CallingConvention.Cdecl, EntryPoint = "_ZdlPvm")]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void delete(void* memory, ulong size);
 
+	[DllImport("libstdc++.so.6", CallingConvention = CallingConvention.Cdecl, EntryPoint = "_ZdlPv")]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void delete(void* memory);
@@ -331,6 +336,7 @@ internal partial class Module1
 	/// Memory from this allocator must go back through delete. It must not go to DeleteArray,
 	/// FastFree or the CRT heap, which track blocks differently.
 	/// </summary>
+	[DllImport("libstdc++.so.6", CallingConvention = CallingConvention.Cdecl, EntryPoint = "_Znwm")]
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void* @new(ulong size);
@@ -1305,7 +1311,7 @@ internal partial class Module1
 	/// In OpenCV, a load failure here does not throw; the classifier is simply left empty. Check
 	/// IsClassifierEmpty before any detection call.
 	/// </summary>
-	[DllImport("opencv_world320", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+	[DllImport("opencv_world320", CallingConvention = CallingConvention.Cdecl, EntryPoint = "CreateClassifierFromFile", SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe cv.CascadeClassifier* CreateClassifier(cv.CascadeClassifier* classifier, cv.String* fileName);

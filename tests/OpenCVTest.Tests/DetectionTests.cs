@@ -1,0 +1,62 @@
+using Xunit;
+
+public unsafe class DetectionTests
+{
+    internal const string Cascade = "/usr/share/opencv4/haarcascades/haarcascade_frontalface_alt.xml";
+    internal const string Images = "/usr/share/doc/opencv-doc/examples/data/";
+
+    static cv.bu[] DetectIn(string imageFile)
+    {
+        std.gb objects = default(std.gb);
+        Module1.Detect(Module1.fjo(), imageFile, &objects);
+        cv.bu[] found = new cv.bu[Module1.CountRects(&objects)];
+        for (int i = 0; i < found.Length; i++)
+            found[i] = *Module1.fjp(&objects, (ulong)i);
+        Module1.fae(&objects);
+        return found;
+    }
+
+    [Fact]
+    public void FindsTheFaceInMessiAndNoneInTheBaboon()
+    {
+        Assert.True(Module1.LoadClassifier(Module1.fjo(), Cascade));
+
+        cv.bu[] faces = DetectIn(Images + "messi5.jpg");
+        Assert.Single(faces);
+        Assert.InRange(faces[0].x, 220, 236);
+        Assert.InRange(faces[0].y, 86, 102);
+        Assert.InRange(faces[0].width, 30, 42);
+        Assert.Equal(faces[0].width, faces[0].height);
+
+        Assert.Empty(DetectIn(Images + "baboon.jpg"));
+    }
+
+    [Fact]
+    public void AnImageThatCannotBeReadGivesNoObjects()
+    {
+        Assert.True(Module1.LoadClassifier(Module1.fjo(), Cascade));
+
+        Assert.Empty(DetectIn(Images + "no-such-image.jpg"));
+    }
+
+    [Fact]
+    public void AFileThatIsNotACascadeLeavesTheClassifierUnloaded()
+    {
+        Assert.False(Module1.LoadClassifier(Module1.fjo(), Images + "messi5.jpg"));
+        Assert.False(Module1.fad(Module1.fjo()));
+        Assert.False(Module1.LoadClassifier(Module1.fjo(), "/no/such/cascade.xml"));
+        Assert.Empty(DetectIn(Images + "messi5.jpg"));
+    }
+
+    [Fact]
+    public void LoadingAgainReplacesTheClassifierAndKeepsDetecting()
+    {
+        Assert.True(Module1.LoadClassifier(Module1.fjo(), Cascade));
+        Assert.True(Module1.LoadClassifier(Module1.fjo(), Cascade));
+        Assert.Single(DetectIn(Images + "messi5.jpg"));
+
+        Assert.False(Module1.LoadClassifier(Module1.fjo(), "/no/such/cascade.xml"));
+        Assert.True(Module1.LoadClassifier(Module1.fjo(), Cascade));
+        Assert.Single(DetectIn(Images + "messi5.jpg"));
+    }
+}
