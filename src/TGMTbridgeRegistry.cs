@@ -18,12 +18,15 @@ class TGMTbridgeRegistry
     /// </summary>
     public void Init(String regKey)
     {
+        if (mRegKey != null)
+            mRegKey.Close();
         mRegKey =
             Registry.CurrentUser.OpenSubKey(@"SOFTWARE\" + regKey, true);
         if (mRegKey == null)
         {
             // Creates the missing key, then reopens it writable so later SetValue calls can write.
-            Registry.CurrentUser.OpenSubKey("SOFTWARE", true).CreateSubKey(regKey);
+            using (RegistryKey software = Registry.CurrentUser.OpenSubKey("SOFTWARE", true))
+            using (software.CreateSubKey(regKey)) { }
             mRegKey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\" + regKey, true);
         }
     }
