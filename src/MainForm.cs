@@ -60,7 +60,7 @@ namespace OpenCVTest
                 lblStatus.Text = "Can't read the image file " + txtImage.Text;
                 return;
             }
-            std.gb objects = default(std.gb);
+            std.vector<cv.Rect> objects = default(std.vector<cv.Rect>);
             Module1.Detect(detector, txtImage.Text, &objects);
             long count = Module1.CountRects(&objects);
             using (Graphics graphics = Graphics.FromImage(picture))
@@ -68,7 +68,7 @@ namespace OpenCVTest
             {
                 for (long i = 0; i < count; i++)
                 {
-                    cv.bu* found = Module1.fjp(&objects, (ulong)i);
+                    cv.Rect* found = Module1.fjp(&objects, (ulong)i);
                     graphics.DrawRectangle(pen, found->x, found->y, found->width, found->height);
                 }
             }

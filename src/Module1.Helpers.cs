@@ -333,7 +333,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static cv.CascadeClassifier* faa(cv.CascadeClassifier* self, cv.CascadeClassifier* other) {
-        fbp((cv.yz*)self, (cv.yz*)other);
+        fbp((cv.Ptr<cv.BaseCascadeClassifier>*)self, (cv.Ptr<cv.BaseCascadeClassifier>*)other);
         return self;
     }
 
@@ -346,31 +346,31 @@ internal unsafe partial class Module1 {
         return !IsClassifierEmpty((cv.CascadeClassifier*)self);
     }
 
-    internal static void fae(std.gb* self) {
+    internal static void fae(std.vector<cv.Rect>* self) {
         fan(self);
     }
 
-    internal static cv.bu** faj(std.hz* self) {
-        return (cv.bu**)self;
+    internal static cv.Rect** faj(std.hz* self) {
+        return (cv.Rect**)self;
     }
 
     internal static std.ia* fak(std.hz* self) {
         return (std.ia*)self;
     }
 
-    internal static void fam(std.gb* self, cv.bu* first, cv.bu* last) {
+    internal static void fam(std.vector<cv.Rect>* self, cv.Rect* first, cv.Rect* last) {
     }
 
     internal static std.ia* far(std.jp* self) {
         return (std.ia*)self;
     }
 
-    internal static void fas(std.ia* self, cv.bu* _Ptr, ulong _Count) {
+    internal static void fas(std.ia* self, cv.Rect* _Ptr, ulong _Count) {
         dfz((void*)_Ptr, _Count, 16uL);
     }
 
-    internal static cv.bu** gvw(std.hz* self) {
-        return (cv.bu**)self;
+    internal static cv.Rect** gvw(std.hz* self) {
+        return (cv.Rect**)self;
     }
 
     internal static std.jq* fat(std.hz* self) {
@@ -383,10 +383,10 @@ internal unsafe partial class Module1 {
     internal static void fav(std.hz* self) {
     }
 
-    internal static void faz(std.gb* self, cv.bu* _First, cv.bu* _Last) {
+    internal static void faz(std.vector<cv.Rect>* self, cv.Rect* _First, cv.Rect* _Last) {
     }
 
-    internal static ulong fba(std.gb* self) {
+    internal static ulong fba(std.vector<cv.Rect>* self) {
         return 1152921504606846975;
     }
 
@@ -402,8 +402,8 @@ internal unsafe partial class Module1 {
     /// Allocates _Count elements of 16 bytes each; fas and fbh release them with the same 16-byte
     /// size, and the two sizes must match.
     /// </summary>
-    internal static cv.bu* fbf(std.ia* self, ulong _Count) {
-        return (cv.bu*)dfy(_Count, 16uL, true);
+    internal static cv.Rect* fbf(std.ia* self, ulong _Count) {
+        return (cv.Rect*)dfy(_Count, 16uL, true);
     }
 
     internal static std.jq* gvz(std.hz* self) {
@@ -414,7 +414,7 @@ internal unsafe partial class Module1 {
         return (std.ia*)self;
     }
 
-    internal static void fbh(std.ky* self, cv.bu* _Ptr, ulong _Count) {
+    internal static void fbh(std.ky* self, cv.Rect* _Ptr, ulong _Count) {
         dfz((void*)_Ptr, _Count, 16uL);
     }
 
@@ -430,8 +430,8 @@ internal unsafe partial class Module1 {
         return 1152921504606846975;
     }
 
-    internal static cv.bu* fbj(std.ky* self, ulong _Count) {
-        return (cv.bu*)dfy(_Count, 16uL, true);
+    internal static cv.Rect* fbj(std.ky* self, ulong _Count) {
+        return (cv.Rect*)dfy(_Count, 16uL, true);
     }
 
     internal static ulong fbk(std.ky* self) {
@@ -450,15 +450,15 @@ internal unsafe partial class Module1 {
         return (*_Right >= *_Left) ? _Left : _Right;
     }
 
-    internal static cv.bu* fbr(cv.bu* _Ptr) {
+    internal static cv.Rect* fbr(cv.Rect* _Ptr) {
         return _Ptr;
     }
 
-    internal static cv.bu* fbs(cv.bu* _Val) {
+    internal static cv.Rect* fbs(cv.Rect* _Val) {
         return _Val;
     }
 
-    internal static cv.bu* fbt(cv.bu* _Arg) {
+    internal static cv.Rect* fbt(cv.Rect* _Arg) {
         return _Arg;
     }
 
@@ -466,15 +466,15 @@ internal unsafe partial class Module1 {
         return _Arg;
     }
 
-    internal static std.gb* fbx(std.gb* _Arg) {
+    internal static std.vector<cv.Rect>* fbx(std.vector<cv.Rect>* _Arg) {
         return _Arg;
     }
 
-    internal static cv.bu* fbz(std.gb* self, cv.bu* _First, cv.bu* _Last, cv.bu* _Ptr) {
+    internal static cv.Rect* fbz(std.vector<cv.Rect>* self, cv.Rect* _First, cv.Rect* _Last, cv.Rect* _Ptr) {
         return fcn(_First, _Last, _Ptr, (std.ia*)self);
     }
 
-    internal static void fca(cv.bu* _First, cv.bu* _Last, std.ia* _Al) {
+    internal static void fca(cv.Rect* _First, cv.Rect* _Last, std.ia* _Al) {
     }
 
     internal static std.ia* fcc(std.ia* self) {
@@ -489,7 +489,7 @@ internal unsafe partial class Module1 {
         return _Arg;
     }
 
-    internal static void fco(cv.bu* first, cv.bu* last, std.ia* allocator, std.ca tag) {
+    internal static void fco(cv.Rect* first, cv.Rect* last, std.ia* allocator, std.ca tag) {
     }
 
     internal static std.ia* fcc(std.ia* self, std.ia* _Right) {
@@ -517,11 +517,11 @@ internal unsafe partial class Module1 {
         *(long*)_Right = (long)held;
     }
 
-    internal static cv.bu* fcv(cv.bu* _Src) {
+    internal static cv.Rect* fcv(cv.Rect* _Src) {
         return _Src;
     }
 
-    internal static cv.bu** fcx(cv.bu** _Dest, cv.bu* _Src) {
+    internal static cv.Rect** fcx(cv.Rect** _Dest, cv.Rect* _Src) {
         *(long*)_Dest = (long)_Src;
         return _Dest;
     }
@@ -534,7 +534,7 @@ internal unsafe partial class Module1 {
         return _Arg;
     }
 
-    internal static cv.bu* fdr(cv.bu* _Arg) {
+    internal static cv.Rect* fdr(cv.Rect* _Arg) {
         return _Arg;
     }
 
@@ -826,8 +826,8 @@ internal unsafe partial class Module1 {
     /// Address of element _Pos in a buffer of 16-byte elements: position 3 lies 48 bytes past the
     /// start. No bounds check is made.
     /// </summary>
-    internal static unsafe cv.bu* fjp(std.gb* self, ulong _Pos) {
-        return (cv.bu*)(16L * (long)_Pos + *(long*)self);
+    internal static unsafe cv.Rect* fjp(std.vector<cv.Rect>* self, ulong _Pos) {
+        return (cv.Rect*)(16L * (long)_Pos + *(long*)self);
     }
 
     /// <summary>

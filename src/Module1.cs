@@ -1210,7 +1210,7 @@ internal partial class Module1
 	[DllImport("opencv_world320", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe cv.ed* ComputeMean(cv.ed* result, cv._InputArray* source);
+	internal static extern unsafe cv.Scalar* ComputeMean(cv.Scalar* result, cv._InputArray* source);
 
 	/// <summary>
 	/// The mask, when given, must be 8-bit and the same size as the source; pass NoArray for no
@@ -1252,7 +1252,7 @@ internal partial class Module1
 	[DllImport("opencv_world320", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe cv.Mat* CreateRegion(cv.Mat* result, cv.Mat* source, cv.bu* region);
+	internal static extern unsafe cv.Mat* CreateRegion(cv.Mat* result, cv.Mat* source, cv.Rect* region);
 
 	/// <summary>
 	/// This copies pixels, so the destination no longer shares memory with the source. The
@@ -1269,7 +1269,7 @@ internal partial class Module1
 	[DllImport("opencv_world320", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe cv.MatExpr* CreateZeros(cv.MatExpr* result, cv.ee* size, int type);
+	internal static extern unsafe cv.MatExpr* CreateZeros(cv.MatExpr* result, cv.Size* size, int type);
 
 	/// <summary>
 	/// sizes must hold dimensions entries. In OpenCV, dimensions 2 with sizes {480, 640} gives 480
@@ -1305,7 +1305,7 @@ internal partial class Module1
 	[DllImport("opencv_world320", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void FindMinMax(cv._InputArray* source, double* minimum, double* maximum, cv.lz* minimumLocation, cv.lz* maximumLocation, cv._InputArray* mask);
+	internal static extern unsafe void FindMinMax(cv._InputArray* source, double* minimum, double* maximum, cv.Point* minimumLocation, cv.Point* maximumLocation, cv._InputArray* mask);
 
 	/// <summary>
 	/// In OpenCV, a load failure here does not throw; the classifier is simply left empty. Check
@@ -1346,7 +1346,7 @@ internal partial class Module1
 	[DllImport("opencv_world320", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void DetectObjects(cv.CascadeClassifier* classifier, cv._InputArray* image, std.gb* objects, double scaleFactor, int minNeighbors, int flags, cv.ee* minSize, cv.ee* maxSize);
+	internal static extern unsafe void DetectObjects(cv.CascadeClassifier* classifier, cv._InputArray* image, std.vector<cv.Rect>* objects, double scaleFactor, int minNeighbors, int flags, cv.Size* minSize, cv.Size* maxSize);
 
 	/// <summary>
 	/// In OpenCV an unreadable or missing file does not throw; it yields an empty Mat, which must
@@ -1364,7 +1364,7 @@ internal partial class Module1
 	[DllImport("opencv_world320", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int FloodFill(cv._InputOutputArray* image, cv.lz* seedPoint, cv.ed* newValue, cv.bu* region, cv.ed* lowerDifference, cv.ed* upperDifference, int flags);
+	internal static extern unsafe int FloodFill(cv._InputOutputArray* image, cv.Point* seedPoint, cv.Scalar* newValue, cv.Rect* region, cv.Scalar* lowerDifference, cv.Scalar* upperDifference, int flags);
 
 	/// <summary>
 	/// blockSize must be odd and at least 3. Each pixel is compared with its neighbourhood mean, or

@@ -32,7 +32,7 @@ internal unsafe partial class Module1 {
     /// Fills objects, which the caller owns, reads with fjp and frees with fae, with the objects
     /// found in the image file imageFile; an image that can't be read gives none.
     /// </summary>
-    internal static void Detect(TGMTobjDetect* self, string imageFile, std.gb* objects) {
+    internal static void Detect(TGMTobjDetect* self, string imageFile, std.vector<cv.Rect>* objects) {
         cv.String name;
         CreateString(&name, imageFile);
         cv.Mat image;
@@ -45,7 +45,7 @@ internal unsafe partial class Module1 {
             array[0] = 0x01010000L;
             array[1] = (long)mat;
             array[2] = 0L;
-            cv.ee none = default(cv.ee);
+            cv.Size none = default(cv.Size);
             DetectObjects((cv.CascadeClassifier*)self, &input, objects, 1.1, 3, 0, &none, &none);
         }
         // cv::Mat's destructor: the data, then step.p where it isn't the Mat's own step.buf.
@@ -59,7 +59,7 @@ internal unsafe partial class Module1 {
     /// <summary>
     /// The number of Rects in a vector&lt;Rect&gt;.
     /// </summary>
-    internal static long CountRects(std.gb* self) {
+    internal static long CountRects(std.vector<cv.Rect>* self) {
         return (((long*)self)[1] - *(long*)self) / 16L;
     }
 

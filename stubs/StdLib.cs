@@ -16,17 +16,17 @@ internal unsafe partial class Module1 {
     /// <summary>
     /// Frees a vector&lt;Rect&gt;'s storage and leaves it empty.
     /// </summary>
-    internal static void fan(std.gb* self) {
+    internal static void fan(std.vector<cv.Rect>* self) {
         long* pointers = (long*)self;
         if (pointers[0] != 0L) {
-            fas((std.ia*)self, (cv.bu*)pointers[0], (ulong)(pointers[2] - pointers[0]) / 16uL);
+            fas((std.ia*)self, (cv.Rect*)pointers[0], (ulong)(pointers[2] - pointers[0]) / 16uL);
             pointers[0] = 0L;
             pointers[1] = 0L;
             pointers[2] = 0L;
         }
     }
 
-    internal static cv.bu* fcn(cv.bu* _First, cv.bu* _Last, cv.bu* _Dest, std.ia* _Al) {
+    internal static cv.Rect* fcn(cv.Rect* _First, cv.Rect* _Last, cv.Rect* _Dest, std.ia* _Al) {
         for (; _First != _Last; _First++, _Dest++) {
             *_Dest = *_First;
         }

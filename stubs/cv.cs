@@ -6,17 +6,15 @@ namespace cv
 {
 	// Ptr<T> and the classes that hold one: the owner (reference count) and the stored pointer.
 	[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct CascadeClassifier { }
-	[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct yz { }
+	[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct Ptr<T> { }
 	// {char* cstr_; size_t len_}.
 	[StructLayout(LayoutKind.Sequential, Size = 16)] internal struct String { }
 	// flags, dims, rows, cols, data at 16, ..., step.p at 72, step.buf at 80.
 	[StructLayout(LayoutKind.Sequential, Size = 96)] internal struct Mat { }
 	// flags, obj, sz.
 	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct _InputArray { }
-	// Size.
-	internal struct ee { internal int width, height; }
-	// Rect.
-	internal struct bu { internal int x, y, width, height; }
+	internal struct Size { internal int width, height; }
+	internal struct Rect { internal int x, y, width, height; }
 
 	internal struct _OutputArray { }
 	internal struct _InputOutputArray { }
@@ -25,8 +23,8 @@ namespace cv
 	internal struct UMat { }
 	internal struct Exception { }
 	internal struct MatExpr { }
-	internal struct ed { }
-	internal struct lz { }
+	internal struct Scalar { }
+	internal struct Point { }
 
 	namespace detail
 	{
@@ -39,8 +37,8 @@ internal unsafe partial class Module1 {
     /// Ptr's copy assignment: a copy of other takes a reference on its owner, is swapped into self,
     /// and then drops the reference that self held.
     /// </summary>
-    internal static void fbp(cv.yz* self, cv.yz* other) {
-        cv.yz copy = *other;
+    internal static void fbp(cv.Ptr<cv.BaseCascadeClassifier>* self, cv.Ptr<cv.BaseCascadeClassifier>* other) {
+        cv.Ptr<cv.BaseCascadeClassifier> copy = *other;
         cv.detail.PtrOwner* owner = *(cv.detail.PtrOwner**)&copy;
         if (owner != null) {
             IncrementOwnerRef(owner);

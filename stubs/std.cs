@@ -8,8 +8,8 @@ namespace std
 	// std::string and std::wstring: 16 bytes of text in place or a pointer to it, the size, the capacity.
 	[StructLayout(LayoutKind.Sequential, Size = 32)] internal struct bv { }
 	[StructLayout(LayoutKind.Sequential, Size = 32)] internal struct fm { }
-	// vector<Rect>: first, last and end-of-storage pointers.
-	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct gb { }
+	// vector: first, last and end-of-storage pointers.
+	[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct vector<T> { }
 	// An iterator over a vector<string>, passed by value: one pointer.
 	[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct uv { }
 

@@ -5,11 +5,11 @@ public unsafe class DetectionTests
     internal const string Cascade = "/usr/share/opencv4/haarcascades/haarcascade_frontalface_alt.xml";
     internal const string Images = "/usr/share/doc/opencv-doc/examples/data/";
 
-    static cv.bu[] DetectIn(string imageFile)
+    static cv.Rect[] DetectIn(string imageFile)
     {
-        std.gb objects = default(std.gb);
+        std.vector<cv.Rect> objects = default(std.vector<cv.Rect>);
         Module1.Detect(Module1.fjo(), imageFile, &objects);
-        cv.bu[] found = new cv.bu[Module1.CountRects(&objects)];
+        cv.Rect[] found = new cv.Rect[Module1.CountRects(&objects)];
         for (int i = 0; i < found.Length; i++)
             found[i] = *Module1.fjp(&objects, (ulong)i);
         Module1.fae(&objects);
@@ -21,7 +21,7 @@ public unsafe class DetectionTests
     {
         Assert.True(Module1.LoadClassifier(Module1.fjo(), Cascade));
 
-        cv.bu[] faces = DetectIn(Images + "messi5.jpg");
+        cv.Rect[] faces = DetectIn(Images + "messi5.jpg");
         Assert.Single(faces);
         Assert.InRange(faces[0].x, 220, 236);
         Assert.InRange(faces[0].y, 86, 102);
