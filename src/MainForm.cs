@@ -43,7 +43,7 @@ namespace OpenCVTest
         private unsafe void btnDetect_Click(object sender, EventArgs e)
         {
             ShowPicture(null);
-            TGMTobjDetect* detector = Module1.fjo();
+            TGMTobjDetect* detector = Module1.GetDetector();
             if (!Module1.LoadClassifier(detector, txtCascade.Text))
             {
                 lblStatus.Text = "Can't load the cascade file " + txtCascade.Text;
@@ -68,11 +68,11 @@ namespace OpenCVTest
             {
                 for (long i = 0; i < count; i++)
                 {
-                    cv.Rect* found = Module1.fjp(&objects, (ulong)i);
+                    cv.Rect* found = Module1.GetRect(&objects, (ulong)i);
                     graphics.DrawRectangle(pen, found->x, found->y, found->width, found->height);
                 }
             }
-            Module1.fae(&objects);
+            Module1.DestroyRects(&objects);
             ShowPicture(picture);
             lblStatus.Text = count + (count == 1 ? " object found" : " objects found");
         }

@@ -315,7 +315,7 @@ internal unsafe partial class Module1 {
         return *(int*)self & 7;
     }
 
-    internal static TGMTobjDetect* ezv(TGMTobjDetect* self) {
+    internal static TGMTobjDetect* CreateDetector(TGMTobjDetect* self) {
         CreateClassifier((cv.CascadeClassifier*)self);
         return self;
     }
@@ -332,8 +332,8 @@ internal unsafe partial class Module1 {
         return self;
     }
 
-    internal static cv.CascadeClassifier* faa(cv.CascadeClassifier* self, cv.CascadeClassifier* other) {
-        fbp((cv.Ptr<cv.BaseCascadeClassifier>*)self, (cv.Ptr<cv.BaseCascadeClassifier>*)other);
+    internal static cv.CascadeClassifier* AssignClassifier(cv.CascadeClassifier* self, cv.CascadeClassifier* other) {
+        AssignPtr((cv.Ptr<cv.BaseCascadeClassifier>*)self, (cv.Ptr<cv.BaseCascadeClassifier>*)other);
         return self;
     }
 
@@ -341,13 +341,13 @@ internal unsafe partial class Module1 {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool fad(TGMTobjDetect* self) {
+    internal static bool IsClassifierLoaded(TGMTobjDetect* self) {
         // True when IsClassifierEmpty reports false for the shared classifier.
         return !IsClassifierEmpty((cv.CascadeClassifier*)self);
     }
 
-    internal static void fae(std.vector<cv.Rect>* self) {
-        fan(self);
+    internal static void DestroyRects(std.vector<cv.Rect>* self) {
+        FreeRects(self);
     }
 
     internal static cv.Rect** faj(std.hz* self) {
@@ -365,7 +365,7 @@ internal unsafe partial class Module1 {
         return (std.ia*)self;
     }
 
-    internal static void fas(std.ia* self, cv.Rect* _Ptr, ulong _Count) {
+    internal static void DeallocateRects(std.ia* self, cv.Rect* _Ptr, ulong _Count) {
         dfz((void*)_Ptr, _Count, 16uL);
     }
 
@@ -399,10 +399,10 @@ internal unsafe partial class Module1 {
     }
 
     /// <summary>
-    /// Allocates _Count elements of 16 bytes each; fas and fbh release them with the same 16-byte
+    /// Allocates _Count elements of 16 bytes each; DeallocateRects releases them with the same 16-byte
     /// size, and the two sizes must match.
     /// </summary>
-    internal static cv.Rect* fbf(std.ia* self, ulong _Count) {
+    internal static cv.Rect* AllocateRects(std.ia* self, ulong _Count) {
         return (cv.Rect*)dfy(_Count, 16uL, true);
     }
 
@@ -414,7 +414,7 @@ internal unsafe partial class Module1 {
         return (std.ia*)self;
     }
 
-    internal static void fbh(std.ky* self, cv.Rect* _Ptr, ulong _Count) {
+    internal static void DeallocateRects(std.ky* self, cv.Rect* _Ptr, ulong _Count) {
         dfz((void*)_Ptr, _Count, 16uL);
     }
 
@@ -430,7 +430,7 @@ internal unsafe partial class Module1 {
         return 1152921504606846975;
     }
 
-    internal static cv.Rect* fbj(std.ky* self, ulong _Count) {
+    internal static cv.Rect* AllocateRects(std.ky* self, ulong _Count) {
         return (cv.Rect*)dfy(_Count, 16uL, true);
     }
 
@@ -758,18 +758,18 @@ internal unsafe partial class Module1 {
     /// that. The null check is not locked, so two threads calling this together for the first time
     /// could each allocate one; call it first from one thread.
     /// </summary>
-    internal static unsafe TGMTobjDetect* fjo() {
-        if (cob == null) {
+    internal static unsafe TGMTobjDetect* GetDetector() {
+        if (sharedDetector == null) {
             // 16 bytes are allocated here and the same 16 is passed to delete below, so the block
             // size must stay in step with the detector layout.
             TGMTobjDetect* ptr = (TGMTobjDetect*)@new(16uL);
             bool flag = false;
             TGMTobjDetect* result;
             // If the constructor throws, flag stays false and the raw block is freed in finally,
-            // so a failed construction neither leaks nor leaves cob set; the exception still
+            // so a failed construction neither leaks nor leaves sharedDetector set; the exception still
             // propagates and a later call retries.
             try {
-                result = (ptr != null) ? ezv(ptr) : null;
+                result = (ptr != null) ? CreateDetector(ptr) : null;
                 flag = true;
             }
             finally {
@@ -777,10 +777,10 @@ internal unsafe partial class Module1 {
                     delete((void*)ptr, 16uL);
                 }
             }
-            // Stored only after construction succeeded, so cob is never a half-built object.
-            cob = result;
+            // Stored only after construction succeeded, so sharedDetector is never a half-built object.
+            sharedDetector = result;
         }
-        return cob;
+        return sharedDetector;
     }
 
     /// <summary>
@@ -826,7 +826,7 @@ internal unsafe partial class Module1 {
     /// Address of element _Pos in a buffer of 16-byte elements: position 3 lies 48 bytes past the
     /// start. No bounds check is made.
     /// </summary>
-    internal static unsafe cv.Rect* fjp(std.vector<cv.Rect>* self, ulong _Pos) {
+    internal static unsafe cv.Rect* GetRect(std.vector<cv.Rect>* self, ulong _Pos) {
         return (cv.Rect*)(16L * (long)_Pos + *(long*)self);
     }
 

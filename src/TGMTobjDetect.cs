@@ -8,9 +8,9 @@ internal struct TGMTobjDetect { }
 
 internal unsafe partial class Module1 {
     /// <summary>
-    /// The one shared detector, made by fjo on first use.
+    /// The one shared detector, made by GetDetector on first use.
     /// </summary>
-    internal static TGMTobjDetect* cob;
+    internal static TGMTobjDetect* sharedDetector;
 
     /// <summary>
     /// Loads self's classifier from the cascade file fileName; says whether it is loaded. A file
@@ -22,15 +22,15 @@ internal unsafe partial class Module1 {
         CreateString(&name, fileName);
         cv.CascadeClassifier loaded;
         CreateClassifier(&loaded, &name);
-        faa((cv.CascadeClassifier*)self, &loaded);
+        AssignClassifier((cv.CascadeClassifier*)self, &loaded);
         DestroyClassifier(&loaded);
         DeallocateString(&name);
-        return fad(self);
+        return IsClassifierLoaded(self);
     }
 
     /// <summary>
-    /// Fills objects, which the caller owns, reads with fjp and frees with fae, with the objects
-    /// found in the image file imageFile; an image that can't be read gives none.
+    /// Fills objects, which the caller owns, reads with GetRect and frees with DestroyRects, with
+    /// the objects found in the image file imageFile; an image that can't be read gives none.
     /// </summary>
     internal static void Detect(TGMTobjDetect* self, string imageFile, std.vector<cv.Rect>* objects) {
         cv.String name;

@@ -16,10 +16,10 @@ internal unsafe partial class Module1 {
     /// <summary>
     /// Frees a vector&lt;Rect&gt;'s storage and leaves it empty.
     /// </summary>
-    internal static void fan(std.vector<cv.Rect>* self) {
+    internal static void FreeRects(std.vector<cv.Rect>* self) {
         long* pointers = (long*)self;
         if (pointers[0] != 0L) {
-            fas((std.ia*)self, (cv.Rect*)pointers[0], (ulong)(pointers[2] - pointers[0]) / 16uL);
+            DeallocateRects((std.ia*)self, (cv.Rect*)pointers[0], (ulong)(pointers[2] - pointers[0]) / 16uL);
             pointers[0] = 0L;
             pointers[1] = 0L;
             pointers[2] = 0L;

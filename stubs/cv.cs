@@ -37,7 +37,7 @@ internal unsafe partial class Module1 {
     /// Ptr's copy assignment: a copy of other takes a reference on its owner, is swapped into self,
     /// and then drops the reference that self held.
     /// </summary>
-    internal static void fbp(cv.Ptr<cv.BaseCascadeClassifier>* self, cv.Ptr<cv.BaseCascadeClassifier>* other) {
+    internal static void AssignPtr(cv.Ptr<cv.BaseCascadeClassifier>* self, cv.Ptr<cv.BaseCascadeClassifier>* other) {
         cv.Ptr<cv.BaseCascadeClassifier> copy = *other;
         cv.detail.PtrOwner* owner = *(cv.detail.PtrOwner**)&copy;
         if (owner != null) {

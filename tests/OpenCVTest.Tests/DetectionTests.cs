@@ -8,18 +8,18 @@ public unsafe class DetectionTests
     static cv.Rect[] DetectIn(string imageFile)
     {
         std.vector<cv.Rect> objects = default(std.vector<cv.Rect>);
-        Module1.Detect(Module1.fjo(), imageFile, &objects);
+        Module1.Detect(Module1.GetDetector(), imageFile, &objects);
         cv.Rect[] found = new cv.Rect[Module1.CountRects(&objects)];
         for (int i = 0; i < found.Length; i++)
-            found[i] = *Module1.fjp(&objects, (ulong)i);
-        Module1.fae(&objects);
+            found[i] = *Module1.GetRect(&objects, (ulong)i);
+        Module1.DestroyRects(&objects);
         return found;
     }
 
     [Fact]
     public void FindsTheFaceInMessiAndNoneInTheBaboon()
     {
-        Assert.True(Module1.LoadClassifier(Module1.fjo(), Cascade));
+        Assert.True(Module1.LoadClassifier(Module1.GetDetector(), Cascade));
 
         cv.Rect[] faces = DetectIn(Images + "messi5.jpg");
         Assert.Single(faces);
@@ -34,7 +34,7 @@ public unsafe class DetectionTests
     [Fact]
     public void AnImageThatCannotBeReadGivesNoObjects()
     {
-        Assert.True(Module1.LoadClassifier(Module1.fjo(), Cascade));
+        Assert.True(Module1.LoadClassifier(Module1.GetDetector(), Cascade));
 
         Assert.Empty(DetectIn(Images + "no-such-image.jpg"));
     }
@@ -42,21 +42,21 @@ public unsafe class DetectionTests
     [Fact]
     public void AFileThatIsNotACascadeLeavesTheClassifierUnloaded()
     {
-        Assert.False(Module1.LoadClassifier(Module1.fjo(), Images + "messi5.jpg"));
-        Assert.False(Module1.fad(Module1.fjo()));
-        Assert.False(Module1.LoadClassifier(Module1.fjo(), "/no/such/cascade.xml"));
+        Assert.False(Module1.LoadClassifier(Module1.GetDetector(), Images + "messi5.jpg"));
+        Assert.False(Module1.IsClassifierLoaded(Module1.GetDetector()));
+        Assert.False(Module1.LoadClassifier(Module1.GetDetector(), "/no/such/cascade.xml"));
         Assert.Empty(DetectIn(Images + "messi5.jpg"));
     }
 
     [Fact]
     public void LoadingAgainReplacesTheClassifierAndKeepsDetecting()
     {
-        Assert.True(Module1.LoadClassifier(Module1.fjo(), Cascade));
-        Assert.True(Module1.LoadClassifier(Module1.fjo(), Cascade));
+        Assert.True(Module1.LoadClassifier(Module1.GetDetector(), Cascade));
+        Assert.True(Module1.LoadClassifier(Module1.GetDetector(), Cascade));
         Assert.Single(DetectIn(Images + "messi5.jpg"));
 
-        Assert.False(Module1.LoadClassifier(Module1.fjo(), "/no/such/cascade.xml"));
-        Assert.True(Module1.LoadClassifier(Module1.fjo(), Cascade));
+        Assert.False(Module1.LoadClassifier(Module1.GetDetector(), "/no/such/cascade.xml"));
+        Assert.True(Module1.LoadClassifier(Module1.GetDetector(), Cascade));
         Assert.Single(DetectIn(Images + "messi5.jpg"));
     }
 }
